@@ -1,0 +1,117 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using CONTROL_MOTOR_START;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CONTROL_MOTOR_START.Tests
+{
+    /// <summary>
+    /// Starts Form1 as Program.Main does, without the ini file of an earlier run, and lets the
+    /// test drive it: Pump runs its message loop until a condition holds.
+    /// </summary>
+    public sealed class Window : IDisposable
+    {
+        public static readonly string IniPath = Path.GetTempPath() + Process.GetCurrentProcess().ProcessName + ".ini";
+        public readonly Form1 Form;
+
+        public Window(bool keepIni = false)
+        {
+            if (!keepIni)
+            {
+                File.Delete(IniPath);
+            }
+            Form = new Form1();
+            Form.Show();
+            Pump(() => Log.Contains("Serial Ports:"));
+        }
+
+        public string Log { get { return Form.Protocol_richTextBox.Text; } }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true).Single();
+        }
+
+        public ToolStripMenuItem Menu(string name)
+        {
+            return Items(Form.menuStrip1.Items).Single(item => item.Name == name);
+        }
+
+        private static ToolStripMenuItem[] Items(ToolStripItemCollection items)
+        {
+            return items.OfType<ToolStripMenuItem>().SelectMany(item => new[] { item }.Concat(Items(item.DropDownItems))).ToArray();
+        }
+
+        public void Click(string button)
+        {
+            Find<Button>(button).PerformClick();
+        }
+
+        /// <summary>Runs the message loop until done holds; fails after the seconds given.</summary>
+        public void Pump(Func<bool> done, double seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out; the log:\n" + Log);
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Runs the message loop for the seconds given.</summary>
+        public void Wait(double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            Pump(() => DateTime.Now >= end, seconds + 5);
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Wait(0.3);
+        }
+    }
+
+    /// <summary>
+    /// The adapter and module stand-in of stubs/, started on a port of its own.
+    /// </summary>
+    public sealed class StandIn : IDisposable
+    {
+        public readonly string Port;
+        private readonly Process process;
+
+        public StandIn()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(folder, "stubs", "module_standin.py")))
+            {
+                folder = Path.GetDirectoryName(folder);
+            }
+            Port = "/dev/ttyUSB" + (40 + Process.GetCurrentProcess().Id % 50);
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(folder, "stubs", "module_standin.py") + "\" --port " + Port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!File.Exists(Port))
+            {
+                Assert.True(DateTime.Now < end, "the stand-in did not start");
+                Thread.Sleep(20);
+            }
+        }
+
+        public void Dispose()
+        {
+            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+            process.WaitForExit();
+        }
+    }
+}
