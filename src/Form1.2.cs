@@ -338,6 +338,7 @@ namespace CONTROL_MOTOR_START
             {
                 Protocol_richTextBox.SelectionColor = Color.FromArgb(230, 0, 90);
                 Protocol_richTextBox.AppendText("Операция «ЗАПИСЬ НАСТРОЕК» отменена!\r\n");
+                button_enabled(true);
                 return;
             }
 
@@ -543,6 +544,7 @@ namespace CONTROL_MOTOR_START
             }
             else if (buttonName == button_WriteSettings.Name)
             {
+                TextCommand = button_WriteSettings.Text;
                 InParameters();
             }
             else if (buttonName == button_ViperVSM_Start.Name)
@@ -569,6 +571,7 @@ namespace CONTROL_MOTOR_START
                 if (CommandAfterRxD != CMD.AUTO_READ_STAUS)
                 {
                     CommandAfterRxD = CMD.AUTO_READ_STAUS;
+                    TextCommand = button_ReadStatus.Text;
                     TimerSendCommand = 50;
                     TxSend(new byte[] { 0xA5, 0xFF, 0xFF, 0xFF }, true, "READ WORK STATUS → CONTINUOUSLY");
                     button_ReadStatus.Text = Lang.Text__button_StopReadStatus[Lang.Sel];

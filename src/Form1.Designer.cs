@@ -1034,6 +1034,7 @@ namespace CONTROL_MOTOR_START
             // The send timeouts (TimerSendCommand 50, 35, 20) and the idle count (Time_Idle_RxD 3) are
             // counted in ticks of this timer: 1 s, 0.7 s, 0.4 s and 60 ms.
             this.Timer_RxD.Interval = 20;
+            this.Timer_RxD.Tick += new System.EventHandler(this.Timer_RxD_Tick);
             // 
             // Form1
             // 

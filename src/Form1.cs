@@ -542,7 +542,9 @@ namespace CONTROL_MOTOR_START
                 // The XOR runs over the same bytes that are logged, so the checksum printed below
                 // always matches the bytes shown in the log line.
                 ControlSumm ^= data[i];
+                TxD[i] = data[i];
             }
+            NumberTxD = data.Length;
             // The payload goes out before the checksum is written into data[0], and that order
             // matters: overwriting first would send the checksum in place of the first byte.
             serialPort1.Write(data, 0, data.Length);
@@ -554,6 +556,7 @@ namespace CONTROL_MOTOR_START
                 // so callers must pass at least one byte.
                 data[0] = ControlSumm;
                 serialPort1.Write(data, 0, 1);
+                TxD[NumberTxD++] = ControlSumm;
                 Protocol_richTextBox.SelectionColor = Color.FromArgb(0, 225, 100);
                 Protocol_richTextBox.AppendText(ControlSumm.ToString("X2") + " ");
             }

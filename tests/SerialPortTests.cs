@@ -6,12 +6,6 @@ namespace CONTROL_MOTOR_START.Tests
 {
     public class SerialPortTests
     {
-        private static bool ActionButtonsEnabled(Window window)
-        {
-            return new[] { "button_ReadSettings", "button_WriteSettings", "button_ViperVSM_Start", "button_ViperVSM_Stop", "button_ReadStatus" }
-                .All(name => window.Find<Button>(name).Enabled);
-        }
-
         [Fact]
         public void WindowOpensWithEveryControlLabelled()
         {
@@ -26,7 +20,7 @@ namespace CONTROL_MOTOR_START.Tests
                 Assert.Equal(19, all.OfType<ComboBox>().Count(combo => combo.Name != "comboBox_SerialPort"));
                 Assert.Equal("Control", window.Form.Control_ToolStripMenuItem.Text);
                 Assert.Equal("Wiring diagram", window.Menu("CircuitToolStripMenuItem").Text);
-                Assert.False(ActionButtonsEnabled(window));
+                Assert.False(window.ActionButtonsEnabled());
             }
         }
 
@@ -49,12 +43,12 @@ namespace CONTROL_MOTOR_START.Tests
                     Assert.Equal(standIn.Port, window.Form.comboBox_SerialPort.Text);
                     Assert.True(window.Form.serialPort1.IsOpen);
                     Assert.Equal("Close", window.Form.button_OpenCloseSerialPort.Text);
-                    Assert.True(ActionButtonsEnabled(window));
+                    Assert.True(window.ActionButtonsEnabled());
                 }
                 window.Pump(() => window.Log.Contains(standIn.Port + ": The connection has been interrupted!"));
                 window.Pump(() => window.Log.Contains(standIn.Port + ": Has been disconnected"));
                 Assert.False(window.Form.serialPort1.IsOpen);
-                Assert.False(ActionButtonsEnabled(window));
+                Assert.False(window.ActionButtonsEnabled());
                 Assert.Equal("Open", window.Form.button_OpenCloseSerialPort.Text);
                 Assert.DoesNotContain(standIn.Port, window.Form.comboBox_SerialPort.Items.Cast<string>());
             }
@@ -74,17 +68,17 @@ namespace CONTROL_MOTOR_START.Tests
 
                     window.Form.button_OpenCloseSerialPort.PerformClick();
                     Assert.Contains(standIn.Port + ": It has been opened", window.Log);
-                    Assert.True(ActionButtonsEnabled(window));
+                    Assert.True(window.ActionButtonsEnabled());
 
                     window.Form.button_OpenCloseSerialPort.PerformClick();
                     Assert.Contains(standIn.Port + ": It has been closed", window.Log);
                     Assert.False(window.Form.serialPort1.IsOpen);
-                    Assert.False(ActionButtonsEnabled(window));
+                    Assert.False(window.ActionButtonsEnabled());
                 }
                 // The combo still holds the port until the next tick notices it has gone.
                 window.Form.button_OpenCloseSerialPort.PerformClick();
                 Assert.Contains("Unable to open", window.Log);
-                Assert.False(ActionButtonsEnabled(window));
+                Assert.False(window.ActionButtonsEnabled());
             }
         }
 

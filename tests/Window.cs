@@ -48,6 +48,25 @@ namespace CONTROL_MOTOR_START.Tests
             return items.OfType<ToolStripMenuItem>().SelectMany(item => new[] { item }.Concat(Items(item.DropDownItems))).ToArray();
         }
 
+        /// <summary>Chooses the port and opens it by the Open/Close button.</summary>
+        public void Open(string port)
+        {
+            Form.comboBox_SerialPort.SelectedItem = port;
+            Form.button_OpenCloseSerialPort.PerformClick();
+            Assert.True(Form.serialPort1.IsOpen);
+        }
+
+        public void PumpUntilLogged(string text)
+        {
+            Pump(() => Log.Contains(text));
+        }
+
+        public bool ActionButtonsEnabled()
+        {
+            return new[] { "button_ReadSettings", "button_WriteSettings", "button_ViperVSM_Start", "button_ViperVSM_Stop", "button_ReadStatus" }
+                .All(name => Find<Button>(name).Enabled);
+        }
+
         public void Click(string button)
         {
             Find<Button>(button).PerformClick();
@@ -87,7 +106,7 @@ namespace CONTROL_MOTOR_START.Tests
         public readonly string Port;
         private readonly Process process;
 
-        public StandIn()
+        public StandIn(string script = "stubs/module_standin.py")
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(folder, "stubs", "module_standin.py")))
@@ -95,11 +114,13 @@ namespace CONTROL_MOTOR_START.Tests
                 folder = Path.GetDirectoryName(folder);
             }
             Port = "/dev/ttyUSB" + (40 + Process.GetCurrentProcess().Id % 50);
-            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(folder, "stubs", "module_standin.py") + "\" --port " + Port)
+            ProcessStartInfo start = new ProcessStartInfo("python3", "\"" + Path.Combine(folder, script) + "\" --port " + Port)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
-            });
+            };
+            start.EnvironmentVariables["PYTHONPATH"] = Path.Combine(folder, "stubs");
+            process = Process.Start(start);
             DateTime end = DateTime.Now.AddSeconds(10);
             while (!File.Exists(Port))
             {
@@ -108,9 +129,16 @@ namespace CONTROL_MOTOR_START.Tests
             }
         }
 
+        /// <summary>Sends the stand-in a signal: TERM ends it, STOP halts it, CONT lets it go on.</summary>
+        public void Signal(string name)
+        {
+            Process.Start("kill", "-" + name + " " + process.Id).WaitForExit();
+        }
+
         public void Dispose()
         {
-            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+            Signal("CONT");
+            Signal("TERM");
             process.WaitForExit();
         }
     }
