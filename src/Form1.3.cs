@@ -36,6 +36,13 @@ namespace CONTROL_MOTOR_START {
                 else if (name == Expand_ToolStripMenuItem_Click.Name)
                 {
                     Protocol_richTextBox.Dock = Protocol_richTextBox.Dock == DockStyle.Fill ? DockStyle.None : DockStyle.Fill;
+                    // Mono gives an undocked box back its bounds without moving its window, so a
+                    // change of height makes it move the window there.
+                    if (Protocol_richTextBox.Dock == DockStyle.None)
+                    {
+                        Protocol_richTextBox.Height--;
+                        Protocol_richTextBox.Height++;
+                    }
                     Expand_ToolStripMenuItem_Click.Text = Protocol_richTextBox.Dock != DockStyle.Fill ? Lang.Text__Expand_ToolStripMenuItem_Click[Lang.Sel] : Lang.Text__Reduce_ToolStripMenuItem_Click[Lang.Sel];
                 }
                 else if (name == ToolStripMenuItem_Setup_E65_M_H.Name)

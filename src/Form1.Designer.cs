@@ -158,9 +158,6 @@ namespace CONTROL_MOTOR_START
             // 
             // Protocol_richTextBox
             // 
-            this.Protocol_richTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
             this.Protocol_richTextBox.BackColor = System.Drawing.Color.Black;
             this.Protocol_richTextBox.ContextMenuStrip = this.contextMenuStrip_ProtocolRTB;
             this.Protocol_richTextBox.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
