@@ -347,15 +347,15 @@ namespace CONTROL_MOTOR_START
             KEY_ID[3] = Convert.ToInt32(textBox_Key3_ID.Text, 16);
 
             // This packs the read layout back together: bits 7..4 for the off-for-key, blinking
-            // and FBD flags, and bits 2..0 for key 3, key 2 and key 1 activation. Every index must
+            // and FBD flags, and bits 2..0 for key 1, key 2 and key 3 activation. Every index must
             // be 0 or 1 here, or it would spill into the next bit.
             un_key_opt1_extsig_byte[0] = (byte)((comboBox_Off_For_Key.SelectedIndex << 7)
                 + (comboBox_Blinking_Close.SelectedIndex << 6)
                 + (comboBox_Blinking_Comand_Mode.SelectedIndex << 5)
                 + (comboBox_FBD_Signal_On.SelectedIndex << 4)
-                + (comboBox_Key3_Activation.SelectedIndex << 2)
+                + (comboBox_Key1_Activation.SelectedIndex << 2)
                 + (comboBox_Key2_Activation.SelectedIndex << 1)
-                + comboBox_Key1_Activation.SelectedIndex);
+                + comboBox_Key3_Activation.SelectedIndex);
 
             byte startBits = 0;
             // This is the inverse of the bit mapping used in OutParameters. Index 2 maps to 0x00,
