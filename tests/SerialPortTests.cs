@@ -11,7 +11,7 @@ namespace CONTROL_MOTOR_START.Tests
         {
             using (Window window = new Window())
             {
-                Control[] all = Descendants(window.Form);
+                Control[] all = Window.Descendants(window.Form);
                 Assert.All(all.OfType<GroupBox>(), group => Assert.NotEqual("", group.Text.Trim()));
                 Assert.All(all.OfType<Button>().Concat<Control>(all.OfType<CheckBox>()), control => Assert.NotEqual("", control.Text.Trim()));
                 Assert.All(all.OfType<ComboBox>().Where(combo => combo.Name != "comboBox_SerialPort"), combo => Assert.NotEmpty(combo.Items));
@@ -22,11 +22,6 @@ namespace CONTROL_MOTOR_START.Tests
                 Assert.Equal("Wiring diagram", window.Menu("CircuitToolStripMenuItem").Text);
                 Assert.False(window.ActionButtonsEnabled());
             }
-        }
-
-        private static Control[] Descendants(Control control)
-        {
-            return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child))).ToArray();
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using CONTROL_MOTOR_START;
@@ -28,7 +29,7 @@ namespace CONTROL_MOTOR_START.Tests
             }
             Form = new Form1();
             Form.Show();
-            Pump(() => Log.Contains("Serial Ports:"));
+            Pump(() => Form.PortNames != null);
         }
 
         public string Log { get { return Form.Protocol_richTextBox.Text; } }
@@ -59,6 +60,51 @@ namespace CONTROL_MOTOR_START.Tests
         public void PumpUntilLogged(string text)
         {
             Pump(() => Log.Contains(text));
+        }
+
+        public static Control[] Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child))).ToArray();
+        }
+
+        /// <summary>
+        /// Clicks the menu item and answers the file dialog it opens as a user does: the path is
+        /// typed over the ".set" that the dialog proposes, and Save or Open is pressed.
+        /// </summary>
+        public void FileDialog(string menuItem, string path)
+        {
+            // The dialog runs a modal loop of its own, so it is answered from another thread,
+            // through the dialog's own message queue.
+            bool answered = false;
+            Thread answer = new Thread(() =>
+            {
+                for (DateTime end = DateTime.Now.AddSeconds(10); !answered && DateTime.Now < end; Thread.Sleep(100))
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form != Form);
+                    Control name = dialog == null ? null : Descendants(dialog).FirstOrDefault(control => control is ComboBox && control.Text == ".set");
+                    Button button = dialog == null ? null : Descendants(dialog).OfType<Button>().FirstOrDefault(control => control.Text == "Save" || control.Text == "Open");
+                    if (name != null && button != null)
+                    {
+                        answered = true;
+                        dialog.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            name.Text = path;
+                            button.PerformClick();
+                        }));
+                    }
+                }
+            });
+            answer.Start();
+            Menu(menuItem).PerformClick();
+            Pump(() => answered);
+            answer.Join();
+            Wait(0.3);
+        }
+
+        /// <summary>Raises an event on the control as the control itself does, through On + name.</summary>
+        public static void Raise(Control control, string name, EventArgs args)
+        {
+            control.GetType().GetMethod("On" + name, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
         }
 
         public bool ActionButtonsEnabled()
