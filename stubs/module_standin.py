@@ -13,7 +13,8 @@ cs is the XOR of the bytes before it; a frame whose checksum does not fit gets n
 SMART START does what option 1 asks for IN1/VSM: engine 82, heater 42, heater then engine (42,
 then 82 when the heater-to-engine timer from option 2 runs out), disabled nothing; a start sets
 the off timer from option 2, and the state goes off (81 or 41) when it runs out. LOCK sets the
-matching off state and clears the timers. The timers count down each second.
+matching off state and clears the timers. The timers count down each second, counted from
+the last SMART START, as the module's own timer starts there.
 Ending it (Ctrl+C or SIGTERM) removes the port.
 """
 import argparse
@@ -163,6 +164,8 @@ def main():
         buffer += os.read(master, 256)
         for frame in frames(buffer):
             reply = module.answer(frame)
+            if frame == b"\x2B\x33\xEF":
+                next_second = time.monotonic() + 1
             print("RxD %s -> TxD %s" % (frame.hex(" ").upper(), reply.hex(" ").upper() if reply else "none"), flush=True)
             if reply:
                 os.write(master, reply)
