@@ -489,17 +489,10 @@ namespace CONTROL_MOTOR_START
                 Thread.Sleep(150);
                 serialPort1.DiscardInBuffer();
                 serialPort1.DiscardOutBuffer();
-                // Close is deferred through the message loop, so it does not run inside a handler
-                // that may be waiting on the UI thread.
-                this.BeginInvoke(new MethodInvoker(() =>
-                {
-                    serialPort1.Close();
-                }));
+                serialPort1.Close();
             }
 
-            // The preferences are written through BeginInvoke. It runs after the pending close and
-            // while the controls can still be read.
-            this.BeginInvoke(new MethodInvoker(() =>
+            // The preferences are written here, while the controls can still be read.
             {
                 StringBuilder options = new StringBuilder();
                 options.Append("--------------------------------------------------------------\r\n");
@@ -513,7 +506,7 @@ namespace CONTROL_MOTOR_START
                 options.Append(checkBox_SerialPortAutoSelect.Name + "=" + checkBox_SerialPortAutoSelect.Checked.ToString() + ";\r\n");
                 options.Append(comboBox_SerialPort.Name + "=" + comboBox_SerialPort.Text + ";\r\n");
                 FileIni.IniCreate(options, PathIniOptions);
-            }));
+            }
         }
 
         private void ProtocolText(string text, Color color)

@@ -13,12 +13,8 @@ namespace CONTROL_MOTOR_START {
     public partial class Form1 : Form {
         //-------------------------------------------------------------------------------------
         protected override void Dispose(bool disposing) {
-            // Disposal is queued onto the UI thread instead of run inline, so the components and
-            // base form are released only after the current message finishes processing.
-            this.BeginInvoke((MethodInvoker)(() => {
-                if (disposing && (components != null)) components.Dispose();
-                base.Dispose(disposing);
-            }));
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
         //#################################################################################
 

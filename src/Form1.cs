@@ -426,7 +426,7 @@ namespace CONTROL_MOTOR_START
                 Graphics _graphics = e.Graphics; //рисовалка
                 Rectangle _rect = e.Bounds;      //ограничивающий прямоугольник
                 Font _font = null;               // шрифт текста
-                SolidBrush brush = new SolidBrush(Color.Black);//кисть рисовалки                                           
+                Brush brush = Brushes.Black;//кисть рисовалки                                           
 
                 // An index of -1 means there is no item to draw, for example an empty selection,
                 // so nothing is painted and the area keeps whatever was there before.
@@ -434,11 +434,11 @@ namespace CONTROL_MOTOR_START
                 {
                     if (s == true)
                     {
-                        brush = new SolidBrush(Color.Black);
+                        brush = Brushes.Black;
                     }
                     else
                     {
-                        brush = new SolidBrush(Color.Red);
+                        brush = Brushes.Red;
                     }
                     _font = ((ComboBox)sender).Font; // шрифт текста 
                     // Every item must be a string; an item of any other type makes this cast throw
@@ -453,7 +453,7 @@ namespace CONTROL_MOTOR_START
                     // on it.
                     if (e.State == (DrawItemState.NoAccelerator | DrawItemState.NoFocusRect) || (e.State & DrawItemState.ComboBoxEdit) == DrawItemState.ComboBoxEdit)
                     { //eсли рисуется в комбобоксе не тогда когда его выпадающий список
-                        e.Graphics.FillRectangle(new SolidBrush(Color.White), _rect); //рисуем прямоугольник (белую плашку)
+                        e.Graphics.FillRectangle(Brushes.White, _rect); //рисуем прямоугольник (белую плашку)
                         e.Graphics.DrawString(itemText, _font, brush, _rect, _sFormat); //отрисовываем текст 
                         e.DrawFocusRectangle();                                  //рисуем окантовку
                     }
@@ -461,9 +461,10 @@ namespace CONTROL_MOTOR_START
                     {
                         e.Graphics.FillRectangle(brush, _rect);// рисуем прямоугольник
                         //теперь рисуем текст белым цветом
-                        e.Graphics.DrawString(itemText, _font, new SolidBrush(Color.White), _rect, _sFormat);//отрисовываем текст                 
+                        e.Graphics.DrawString(itemText, _font, Brushes.White, _rect, _sFormat);//отрисовываем текст                 
                         e.DrawFocusRectangle(); //рисуем окантовку                      
                     }
+                    _sFormat.Dispose();
                 }
             }
         }

@@ -151,7 +151,12 @@ namespace CONTROL_MOTOR_START.Tests
                     first.Form.Scroll_Protocol_checkBox.Checked = false;
                     first.Form.checkBox_SerialPortAutoOpen.Checked = false;
                     first.Form.checkBox_SerialPortAutoSelect.Checked = false;
-                    first.Form.comboBox_SerialPort.SelectedItem = standIn.Port;
+                    first.Open(standIn.Port);
+                    // Closing keeps, closes and releases at once: no message may follow it.
+                    first.Form.Close();
+                    Assert.True(first.Form.IsDisposed);
+                    Assert.False(first.Form.serialPort1.IsOpen);
+                    Assert.Contains("TopMost_checkBox=True;", File.ReadAllText(Window.IniPath));
                 }
                 using (Window second = new Window(keepIni: true))
                 {
