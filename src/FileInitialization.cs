@@ -51,9 +51,9 @@ namespace CONTROL_MOTOR_START
         {
             try
             {
-                StreamWriter say = new StreamWriter(PathIniOptions, false);
-                say.Write(TextCreate);
-                say.Close();
+                StreamWriter streamWriter = new StreamWriter(PathIniOptions, false);
+                streamWriter.Write(TextCreate);
+                streamWriter.Close();
                 return true;
             }
             catch
@@ -65,10 +65,10 @@ namespace CONTROL_MOTOR_START
         /// <summary>
         /// TextStart is matched exactly as given. Unlike IniRead, no "=" is appended, so the caller
         /// passes the full prefix, for example "Key1=". The old value up to the next ";" is swapped
-        /// for TextRemove, and the whole file is then rewritten. Returns false if the prefix is
+        /// for TextInsert, and the whole file is then rewritten. Returns false if the prefix is
         /// absent or anything throws, including a missing ";".
         /// </summary>
-        public bool IniWrite(string FilePath, string TextStart, string TextRemove)
+        public bool IniWrite(string FilePath, string TextStart, string TextInsert)
         {
             try
             {
@@ -77,10 +77,10 @@ namespace CONTROL_MOTOR_START
                     return false;
                 StartIndex = TextFile.IndexOf(TextStart, 0) + TextStart.Length;
                 EndIndex = TextFile.IndexOf(";", StartIndex);
-                // Example: "Key1=123;" with prefix "Key1=" and TextRemove "45" becomes "Key1=45;".
+                // Example: "Key1=123;" with prefix "Key1=" and TextInsert "45" becomes "Key1=45;".
                 // Only the first occurrence of the prefix is changed.
                 TextFile = TextFile.Remove(StartIndex, EndIndex - StartIndex);
-                TextFile = TextFile.Insert(StartIndex, TextRemove);
+                TextFile = TextFile.Insert(StartIndex, TextInsert);
                 writer = new StreamWriter(FilePath);
                 writer.Write(TextFile);
                 writer.Close();

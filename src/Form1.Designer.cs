@@ -111,8 +111,8 @@ namespace CONTROL_MOTOR_START
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripMenuItem_InfoProgram = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip_ProtocolRTB = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.Clear_ToolStripMenuItem_Click = new System.Windows.Forms.ToolStripMenuItem();
-            this.Expand_ToolStripMenuItem_Click = new System.Windows.Forms.ToolStripMenuItem();
+            this.Clear_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.Expand_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
             this.Timer_CheckSerialPort = new System.Windows.Forms.Timer(this.components);
             this.Timer_RxD = new System.Windows.Forms.Timer(this.components);
@@ -1000,22 +1000,22 @@ namespace CONTROL_MOTOR_START
             // contextMenuStrip_ProtocolRTB
             // 
             this.contextMenuStrip_ProtocolRTB.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Clear_ToolStripMenuItem_Click,
-            this.Expand_ToolStripMenuItem_Click});
+            this.Clear_ToolStripMenuItem,
+            this.Expand_ToolStripMenuItem});
             this.contextMenuStrip_ProtocolRTB.Name = "contextMenuStrip_ProtocolRTB";
             this.contextMenuStrip_ProtocolRTB.Name = "contextMenuStrip_ProtocolRTB";
             // 
-            // Clear_ToolStripMenuItem_Click
+            // Clear_ToolStripMenuItem
             // 
-            this.Clear_ToolStripMenuItem_Click.Size = new System.Drawing.Size(129, 22);
-            this.Clear_ToolStripMenuItem_Click.Name = "Clear_ToolStripMenuItem_Click";
-            this.Clear_ToolStripMenuItem_Click.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.Clear_ToolStripMenuItem.Size = new System.Drawing.Size(129, 22);
+            this.Clear_ToolStripMenuItem.Name = "Clear_ToolStripMenuItem";
+            this.Clear_ToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // 
-            // Expand_ToolStripMenuItem_Click
+            // Expand_ToolStripMenuItem
             // 
-            this.Expand_ToolStripMenuItem_Click.Size = new System.Drawing.Size(129, 22);
-            this.Expand_ToolStripMenuItem_Click.Name = "Expand_ToolStripMenuItem_Click";
-            this.Expand_ToolStripMenuItem_Click.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
+            this.Expand_ToolStripMenuItem.Size = new System.Drawing.Size(129, 22);
+            this.Expand_ToolStripMenuItem.Name = "Expand_ToolStripMenuItem";
+            this.Expand_ToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // 
             // serialPort1
             // 

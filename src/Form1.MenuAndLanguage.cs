@@ -25,11 +25,11 @@ namespace CONTROL_MOTOR_START {
             if (sender is ToolStripMenuItem)
             {
                 string name = ((ToolStripMenuItem)sender).Name;
-                if (name == Clear_ToolStripMenuItem_Click.Name)
+                if (name == Clear_ToolStripMenuItem.Name)
                 {
                     Protocol_richTextBox.Text = string.Empty;
                 }
-                else if (name == Expand_ToolStripMenuItem_Click.Name)
+                else if (name == Expand_ToolStripMenuItem.Name)
                 {
                     Protocol_richTextBox.Dock = Protocol_richTextBox.Dock == DockStyle.Fill ? DockStyle.None : DockStyle.Fill;
                     // Mono gives an undocked box back its bounds without moving its window, so a
@@ -39,7 +39,7 @@ namespace CONTROL_MOTOR_START {
                         Protocol_richTextBox.Height--;
                         Protocol_richTextBox.Height++;
                     }
-                    Expand_ToolStripMenuItem_Click.Text = Protocol_richTextBox.Dock != DockStyle.Fill ? Lang.Text__Expand_ToolStripMenuItem_Click[Lang.Sel] : Lang.Text__Reduce_ToolStripMenuItem_Click[Lang.Sel];
+                    Expand_ToolStripMenuItem.Text = Protocol_richTextBox.Dock != DockStyle.Fill ? Lang.Text__Expand_ToolStripMenuItem[Lang.Sel] : Lang.Text__Reduce_ToolStripMenuItem[Lang.Sel];
                 }
                 else if (name == ToolStripMenuItem_Setup_E65_M_H.Name)
                 {
@@ -428,10 +428,10 @@ namespace CONTROL_MOTOR_START {
             Language_ComboBox(comboBox_Blinking_Comand_Mode, ref Lang.Text__comboBox_Active);
             Language_ComboBox(comboBox_FBD_Signal_On, ref Lang.Text__comboBox_Active);
             //-------------------------------------------------------------------------
-            Clear_ToolStripMenuItem_Click.Text = Lang.Text__Clear_ToolStripMenuItem_Click[lang];
+            Clear_ToolStripMenuItem.Text = Lang.Text__Clear_ToolStripMenuItem[lang];
             // The language is taken from Lang.Sel, not from the lang parameter. The two agree only
             // when the caller passes Lang.Sel.
-            Expand_ToolStripMenuItem_Click.Text = Protocol_richTextBox.Dock != DockStyle.Fill ? Lang.Text__Expand_ToolStripMenuItem_Click[Lang.Sel] : Lang.Text__Reduce_ToolStripMenuItem_Click[Lang.Sel];
+            Expand_ToolStripMenuItem.Text = Protocol_richTextBox.Dock != DockStyle.Fill ? Lang.Text__Expand_ToolStripMenuItem[Lang.Sel] : Lang.Text__Reduce_ToolStripMenuItem[Lang.Sel];
             //-------------------------------------------------------------------------
             OutWorkStatus();
             this.Refresh();

@@ -280,22 +280,22 @@ namespace CONTROL_MOTOR_START
             switch (WORK_STATUS[9])
             {
                 case 0x41:
-                    label_Work_Status.Text = Lang.Text__Work_Сond_HEAT_OFF[Lang.Sel];
+                    label_Work_Status.Text = Lang.Text__Work_Cond_HEAT_OFF[Lang.Sel];
                     break;
                 case 0x42:
-                    label_Work_Status.Text = Lang.Text__Work_Сond_HEAT_ON[Lang.Sel];
+                    label_Work_Status.Text = Lang.Text__Work_Cond_HEAT_ON[Lang.Sel];
                     break;
                 case 0x81:
-                    label_Work_Status.Text = Lang.Text__Work_Сond_MOTOR_OFF[Lang.Sel];
+                    label_Work_Status.Text = Lang.Text__Work_Cond_MOTOR_OFF[Lang.Sel];
                     break;
                 case 0x82:
-                    label_Work_Status.Text = Lang.Text__Work_Сond_MOTOR_ON[Lang.Sel];
+                    label_Work_Status.Text = Lang.Text__Work_Cond_MOTOR_ON[Lang.Sel];
                     break;
                 case 0xFF:
-                    label_Work_Status.Text = Lang.Text__Work_Сond_Waiting[Lang.Sel];
+                    label_Work_Status.Text = Lang.Text__Work_Cond_Waiting[Lang.Sel];
                     break;
                 default:
-                    label_Work_Status.Text = Lang.Text__Work_Сond_Unknown[Lang.Sel];
+                    label_Work_Status.Text = Lang.Text__Work_Cond_Unknown[Lang.Sel];
                     break;
             }
 

@@ -293,8 +293,8 @@ namespace CONTROL_MOTOR_START
         private Button button_ReadSettings;
         private Button button_WriteSettings;
         private ContextMenuStrip contextMenuStrip_ProtocolRTB;
-        private ToolStripMenuItem Clear_ToolStripMenuItem_Click;
-        private ToolStripMenuItem Expand_ToolStripMenuItem_Click;
+        private ToolStripMenuItem Clear_ToolStripMenuItem;
+        private ToolStripMenuItem Expand_ToolStripMenuItem;
         public CheckBox checkBox_SerialPortAutoOpen;
         private Button button_ViperVSM_Start;
         private Button button_ViperVSM_Stop;
@@ -404,7 +404,7 @@ namespace CONTROL_MOTOR_START
                 // Starts true so that a combo box whose name is not listed in combo_box draws in
                 // black. If a name appears more than once, the last match in the loop decides the
                 // colour.
-                bool s = true;
+                bool matchesStored = true;
 
                 // SelectedIndex and combo_box are walked with the same index, so both must have at
                 // least SelectedIndex.Length entries in matching order.
@@ -414,11 +414,11 @@ namespace CONTROL_MOTOR_START
                     {
                         if (e.Index == SelectedIndex[i])
                         {
-                            s = true;
+                            matchesStored = true;
                         }
                         else
                         {
-                            s = false;
+                            matchesStored = false;
                         }
                     }
                 }
@@ -432,7 +432,7 @@ namespace CONTROL_MOTOR_START
                 // so nothing is painted and the area keeps whatever was there before.
                 if (e.Index >= 0)
                 {
-                    if (s == true)
+                    if (matchesStored == true)
                     {
                         brush = Brushes.Black;
                     }

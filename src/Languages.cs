@@ -119,9 +119,9 @@ namespace CONTROL_MOTOR_START
         public string[] Text__openFileDialog1_Title = { "Выбор файла для загрузки данных", "Select file to download data" };
         public string[] Text__saveFileDialog1_Title = { "Выбор файла для сохранения данных", "Select file to save data" };
 
-        public string[] Text__Expand_ToolStripMenuItem_Click = { "Развернуть", "Expand" };
-        public string[] Text__Reduce_ToolStripMenuItem_Click = { "Свернуть", "Reduce" };
-        public string[] Text__Clear_ToolStripMenuItem_Click = { "Очистить", "Clear" };
+        public string[] Text__Expand_ToolStripMenuItem = { "Развернуть", "Expand" };
+        public string[] Text__Reduce_ToolStripMenuItem = { "Свернуть", "Reduce" };
+        public string[] Text__Clear_ToolStripMenuItem = { "Очистить", "Clear" };
 
         public string[] Text__label_Info = { "Программа для настройки и контроля\r\nпараметров модуля MOTOR START BMW\r\nначиная с версии 2.3\r\n", "The program for setting and monitoring\r\nthe parameters of the BMW MOTOR START\r\nmodule from version 2.3" };
         public string[] Text__label_Copyright = { "© авторское право Contoso Devices", "© Copyright Contoso Devices" };
@@ -129,12 +129,12 @@ namespace CONTROL_MOTOR_START
         public string[] Text__label_HeadLine = { "Подключение модуля \"MOTOR START BMW V2.3\"  к адаптеру (конвертеру)\r\n\"USB-TTL\" для работы с программой \"CONTROL MOTOR START  V2.3\"", "Connecting the module \"MOTOR START BMW V2.3\" to the adapter (converter)\r\n\"USB - TTL\" to work with the program \"CONTROL MOTOR START V2.3\"" };
         public string[] Text__label_ConnectionOption = { "Вариант подключения №", "Connection option No. " };
 
-        public string[] Text__Work_Сond_HEAT_OFF = { "ОТОП. ВЫКЛ.", "HEAT OFF" };
-        public string[] Text__Work_Сond_HEAT_ON = { "ОТОП. ВКЛ.", "HEAT ON" };
-        public string[] Text__Work_Сond_MOTOR_OFF = { "ДВИГ. ВЫКЛ.", "MOTOR OFF" };
-        public string[] Text__Work_Сond_MOTOR_ON = { "ДВИГ. ВКЛ.", "MOTOR ON" };
-        public string[] Text__Work_Сond_Waiting = { "ОЖИДАНИЕ", "WAITING" };
-        public string[] Text__Work_Сond_Unknown = { "НЕИЗ. СОСТ.", "UNKNOWN" };
+        public string[] Text__Work_Cond_HEAT_OFF = { "ОТОП. ВЫКЛ.", "HEAT OFF" };
+        public string[] Text__Work_Cond_HEAT_ON = { "ОТОП. ВКЛ.", "HEAT ON" };
+        public string[] Text__Work_Cond_MOTOR_OFF = { "ДВИГ. ВЫКЛ.", "MOTOR OFF" };
+        public string[] Text__Work_Cond_MOTOR_ON = { "ДВИГ. ВКЛ.", "MOTOR ON" };
+        public string[] Text__Work_Cond_Waiting = { "ОЖИДАНИЕ", "WAITING" };
+        public string[] Text__Work_Cond_Unknown = { "НЕИЗ. СОСТ.", "UNKNOWN" };
 
         public string[] Text__Status_On = { "ВКЛ.", "ON" };
         public string[] Text__Status_Off = { "ВЫКЛ.", "OFF" };

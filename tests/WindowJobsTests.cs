@@ -86,7 +86,7 @@ namespace CONTROL_MOTOR_START.Tests
             {
                 RichTextBox protocol = window.Form.Protocol_richTextBox;
                 Rectangle bounds = protocol.Bounds;
-                ToolStripItem expand = protocol.ContextMenuStrip.Items["Expand_ToolStripMenuItem_Click"];
+                ToolStripItem expand = protocol.ContextMenuStrip.Items["Expand_ToolStripMenuItem"];
                 expand.PerformClick();
                 Assert.Equal(DockStyle.Fill, protocol.Dock);
                 Assert.True(protocol.Height > bounds.Height * 2);
@@ -95,7 +95,7 @@ namespace CONTROL_MOTOR_START.Tests
                 Assert.Equal(bounds, protocol.Bounds);
                 Assert.Equal("Expand", expand.Text);
 
-                protocol.ContextMenuStrip.Items["Clear_ToolStripMenuItem_Click"].PerformClick();
+                protocol.ContextMenuStrip.Items["Clear_ToolStripMenuItem"].PerformClick();
                 Assert.Equal("", protocol.Text);
             }
         }
