@@ -9,7 +9,6 @@ namespace CONTROL_MOTOR_START
         /// reading them.
         /// </summary>
         private string TextFile;
-        private string TextReturn;
         private int StartIndex;
         private int EndIndex;
         private StreamWriter writer;
@@ -34,8 +33,7 @@ namespace CONTROL_MOTOR_START
                 // throws and the catch returns empty. Example: for "Key1=123;Key2=7;" and key
                 // "Key2", StartIndex = 9 + 5 = 14 and EndIndex = 15, giving "7".
                 EndIndex = TextFile.IndexOf(";", StartIndex);
-                TextReturn = TextFile.Substring(StartIndex, EndIndex - StartIndex);
-                return TextReturn;
+                return TextFile.Substring(StartIndex, EndIndex - StartIndex);
             }
             catch
             {

@@ -145,15 +145,14 @@ namespace CONTROL_MOTOR_START {
                         // order. A missing key clears its field.
                         string st = File.ReadAllText(openFileDialog1.FileName);
                         //Device_ID
-                        int i = 0;
-                        i = st.IndexOf("Device_ID:", 0);
+                        int i = st.IndexOf("Device_ID:", 0);
                         if (i != -1)
                         {
                             // Takes exactly 12 characters after "Device_ID:" (10 characters long).
                             // A shorter ID would pull in the line break and is rejected below.
                             // Fewer than 12 characters left in the file makes Substring throw, and
                             // that is not caught here.
-                            string st_n = st.Substring(i + 10, 12);
+                            string st_n = st.Substring(i + 10, DEVISE_ID.Length);
                             if ((st_n.IndexOf("\r", 0) == -1) && (st_n.IndexOf("\n", 0) == -1))
                             {
                                 label_DEVISE_ID.Text = st_n;

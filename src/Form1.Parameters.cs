@@ -399,7 +399,7 @@ namespace CONTROL_MOTOR_START
             UART_TxD[1] = 0x03;
             UART_TxD[2] = (byte)(KEY_ID[1] >> 8);
             UART_TxD[3] = (byte)KEY_ID[1];
-            // TimerSendCommand appears to be a countdown for the pending command. Each action sets
+            // TimerSendCommand counts down the Timer_RxD ticks left for an answer. Each action sets
             // its own value: 50 for writes and status polling, 35 for reads, 20 for the VSM
             // commands.
             TimerSendCommand = 50;
@@ -493,20 +493,18 @@ namespace CONTROL_MOTOR_START
             }
 
             // The preferences are written here, while the controls can still be read.
-            {
-                StringBuilder options = new StringBuilder();
-                options.Append("--------------------------------------------------------------\r\n");
-                options.Append("File name: " + Path.GetFileName(PathIniOptions) + ";\r\n");
-                options.Append("--------------------------------------------------------------\r\n\r\n");
-                options.Append("Language=" + Lang.Sel + ";\r\n");
-                options.Append(checkBox_AutoReadSettingsStatus.Name + "=" + checkBox_AutoReadSettingsStatus.Checked.ToString() + ";\r\n");
-                options.Append(Scroll_Protocol_checkBox.Name + "=" + Scroll_Protocol_checkBox.Checked.ToString() + ";\r\n");
-                options.Append(TopMost_checkBox.Name + "=" + TopMost_checkBox.Checked.ToString() + ";\r\n\r\n");
-                options.Append(checkBox_SerialPortAutoOpen.Name + "=" + checkBox_SerialPortAutoOpen.Checked.ToString() + ";\r\n");
-                options.Append(checkBox_SerialPortAutoSelect.Name + "=" + checkBox_SerialPortAutoSelect.Checked.ToString() + ";\r\n");
-                options.Append(comboBox_SerialPort.Name + "=" + comboBox_SerialPort.Text + ";\r\n");
-                FileIni.IniCreate(options, PathIniOptions);
-            }
+            StringBuilder options = new StringBuilder();
+            options.Append("--------------------------------------------------------------\r\n");
+            options.Append("File name: " + Path.GetFileName(PathIniOptions) + ";\r\n");
+            options.Append("--------------------------------------------------------------\r\n\r\n");
+            options.Append("Language=" + Lang.Sel + ";\r\n");
+            options.Append(checkBox_AutoReadSettingsStatus.Name + "=" + checkBox_AutoReadSettingsStatus.Checked.ToString() + ";\r\n");
+            options.Append(Scroll_Protocol_checkBox.Name + "=" + Scroll_Protocol_checkBox.Checked.ToString() + ";\r\n");
+            options.Append(TopMost_checkBox.Name + "=" + TopMost_checkBox.Checked.ToString() + ";\r\n\r\n");
+            options.Append(checkBox_SerialPortAutoOpen.Name + "=" + checkBox_SerialPortAutoOpen.Checked.ToString() + ";\r\n");
+            options.Append(checkBox_SerialPortAutoSelect.Name + "=" + checkBox_SerialPortAutoSelect.Checked.ToString() + ";\r\n");
+            options.Append(comboBox_SerialPort.Name + "=" + comboBox_SerialPort.Text + ";\r\n");
+            FileIni.IniCreate(options, PathIniOptions);
         }
 
         private void ProtocolText(string text, Color color)

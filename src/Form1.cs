@@ -396,10 +396,7 @@ namespace CONTROL_MOTOR_START
         /// </summary>
         void ComBox_DrawItem(object sender, DrawItemEventArgs e)
         {
-            if ((sender as ComboBox) == null)
-            {
-            }
-            else
+            if (sender is ComboBox)
             {
                 // Starts true so that a combo box whose name is not listed in combo_box draws in
                 // black. If a name appears more than once, the last match in the loop decides the
@@ -423,7 +420,6 @@ namespace CONTROL_MOTOR_START
                     }
                 }
 
-                Graphics _graphics = e.Graphics; //рисовалка
                 Rectangle _rect = e.Bounds;      //ограничивающий прямоугольник
                 Font _font = null;               // шрифт текста
                 Brush brush = Brushes.Black;//кисть рисовалки                                           
@@ -490,7 +486,7 @@ namespace CONTROL_MOTOR_START
                     // Subtracting 0x20 maps a lower-case Latin letter to its upper-case form, for
                     // example 'a' (97) becomes 'A' (65), so the box only ever holds upper-case
                     // hex.
-                    e.KeyChar = (char)(e.KeyChar - (char)0x20);
+                    e.KeyChar = (char)(e.KeyChar - 0x20);
                     return;
                 }
             } //Проверка буквенных симболов............Символ ФЫВАПРО - РУССКИЕ............
